@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MMPurchase
+{
+	public static GameObject obj;
+}
