@@ -19,8 +19,7 @@ public class ReviveShop : MonoBehaviour
 
 	void ButtonMessage (GameObject obj)
 	{
-		string js = obj.name;
-		switch (js) {
+		switch (obj.name) {
 		case "Confirm":
 			Confirm ();
 			break;
